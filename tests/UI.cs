@@ -17,6 +17,11 @@ namespace SkillCalculator.Tests
             return (T)root.Controls.Find(name, true)[0];
         }
 
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
         public static void Raise(Control control, string method, EventArgs e)
         {
             typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
@@ -26,6 +31,34 @@ namespace SkillCalculator.Tests
         public static void Click(Control control)
         {
             Raise(control, "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Runs an action that may open a message box and closes the box as a user would. Returns
+        /// the number of message boxes that opened.
+        /// </summary>
+        public static int AnswerMessageBoxes(Action action)
+        {
+            int opened = 0;
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 50;
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (form.GetType().Name.Contains("MessageBox"))
+                        {
+                            opened++;
+                            form.Close();
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return opened;
         }
     }
 }
