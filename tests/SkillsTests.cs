@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace SkillCalculator.Tests
@@ -30,6 +32,18 @@ namespace SkillCalculator.Tests
                 expected += "Scout 1-4-1, level " + level + " of 18<br>";
             }
             Assert.Equal(expected, details.SkillDescription);
+        }
+    
+        [Fact]
+        public void EverySkillBoxOfTheMainWindowHasData()
+        {
+            using (FrmMain main = new FrmMain())
+            {
+                PictureBox[] boxes = main.Controls.Find("pnlSoldier1", true)[0].Parent.Controls.OfType<Panel>()
+                    .SelectMany(p => p.Controls.OfType<PictureBox>()).ToArray();
+                Assert.Equal(302, boxes.Length);
+                Assert.All(boxes, box => Assert.NotNull(skills.GetSkillDetails(box.Name).SkillLvl10Description));
+            }
         }
     }
 }

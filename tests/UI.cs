@@ -34,12 +34,11 @@ namespace SkillCalculator.Tests
         }
 
         /// <summary>
-        /// Runs an action that may open a message box and closes the box as a user would. Returns
-        /// the number of message boxes that opened.
+        /// Runs an action that opens modal windows and answers each as a user would: answer gets
+        /// every open form and returns true once it has dealt with one.
         /// </summary>
-        public static int AnswerMessageBoxes(Action action)
+        public static void Answer(Action action, Func<Form, bool> answer)
         {
-            int opened = 0;
             using (Timer timer = new Timer())
             {
                 timer.Interval = 50;
@@ -47,18 +46,50 @@ namespace SkillCalculator.Tests
                 {
                     foreach (Form form in Application.OpenForms)
                     {
-                        if (form.GetType().Name.Contains("MessageBox"))
-                        {
-                            opened++;
-                            form.Close();
-                            return;
-                        }
+                        if (answer(form)) return;
                     }
                 };
                 timer.Start();
                 action();
             }
+        }
+
+        public static bool IsMessageBox(Form form)
+        {
+            return form.GetType().Name.Contains("MessageBox");
+        }
+
+        /// <summary>
+        /// Runs an action that may open message boxes and closes each; returns how many opened.
+        /// </summary>
+        public static int AnswerMessageBoxes(Action action)
+        {
+            int opened = 0;
+            Answer(action, form =>
+            {
+                if (!IsMessageBox(form)) return false;
+                opened++;
+                form.Close();
+                return true;
+            });
             return opened;
+        }
+
+        /// <summary>
+        /// Clicks a skill box as a user does and waits for the main window's click timer to
+        /// resolve the click.
+        /// </summary>
+        public static void ClickSkill(Form main, PictureBox box, MouseButtons button, bool doubleClick = false)
+        {
+            Raise(box, "OnMouseClick", new MouseEventArgs(button, 1, 5, 5, 0));
+            if (doubleClick) Raise(box, "OnMouseDoubleClick", new MouseEventArgs(button, 2, 5, 5, 0));
+            Timer clickTimer = Field<Timer>(main, "m_clickTimer");
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (clickTimer.Enabled && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
         }
     }
 }
