@@ -10,20 +10,22 @@ namespace SkillCalculator.Tests
         [Fact]
         public void OptionsSaveAndCloseStoresTheChosenScheme()
         {
-            Settings.Default.Reset();
+            Settings.Default.colorWindowsTitleBar = Color.Red;
+            Settings.Default.colorMainPanel = Color.Red;
+            Settings.Default.Save();
             using (FrmOptions options = new FrmOptions())
             {
                 options.Show();
-                UI.Find<ListBox>(options, "lbxPremadeColorSchemes").SelectedItem = "Hurts my eyes";
+                UI.Find<ListBox>(options, "lbxPremadeColorSchemes").SelectedItem = "Dark";
                 UI.Find<CheckBox>(options, "cbxBigScreen").Checked = true;
                 UI.Find<Button>(options, "btnSaveAndClose").PerformClick();
                 Assert.Equal(DialogResult.OK, options.DialogResult);
             }
             Settings.Default.Reload();
             Assert.True(Settings.Default.BigScreen);
-            Assert.Equal(Color.DarkOrange.ToArgb(), Settings.Default.colorWindowsTitleBar.ToArgb());
-            Assert.Equal(Color.LemonChiffon.ToArgb(), Settings.Default.colorMainPanel.ToArgb());
-            Assert.Equal(Color.GreenYellow.ToArgb(), Settings.Default.colorSubPanel.ToArgb());
+            Assert.Equal(Color.DimGray.ToArgb(), Settings.Default.colorWindowsTitleBar.ToArgb());
+            Assert.Equal(Color.Silver.ToArgb(), Settings.Default.colorMainPanel.ToArgb());
+            Assert.Equal(Color.Gray.ToArgb(), Settings.Default.colorSubPanel.ToArgb());
             Settings.Default.Reset();
         }
 
