@@ -15,7 +15,7 @@ namespace SkillCalculator
         #region Components
         private bool allowScreenMove;
         private System.Drawing.Point screenMovePoint = new Point();
-        private bool anchored = true;
+        private bool anchored;
         #endregion
 
         #region Properties

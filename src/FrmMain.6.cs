@@ -47,7 +47,11 @@ namespace SkillCalculator
             m_clickTimer = new Timer();
             m_clickTimer.Interval = SystemInformation.DoubleClickTime;
             m_clickTimer.Tick += m_clickTimer_Tick;
-            foreach (PictureBox pbx in SkillBoxes()) pbx.Tag = 0;
+            foreach (PictureBox pbx in SkillBoxes())
+            {
+                pbx.Tag = 0;
+                RecordUpdate(pbx);
+            }
             InitializeSkillRules();
         }
         #endregion
@@ -58,8 +62,6 @@ namespace SkillCalculator
             frmPopup.Owner = this;
             frmDescriptionPanel.Owner = this;
             RedrawInterfaceColors();
-            UpdateSkillsColor(false, null);
-            UpdateSkillsImage();
             cbxJob.SelectedIndex = 0;
         }
 

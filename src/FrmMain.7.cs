@@ -403,7 +403,7 @@ namespace SkillCalculator
 
         /// <summary>
         /// Brings the boxes recorded in pbxToUpdate up to date, on hidden pages too, and shows
-        /// each skill box's level on its icon.
+        /// each one's level on its icon.
         /// </summary>
         private void UpdateSkillsImage()
         {
@@ -411,6 +411,7 @@ namespace SkillCalculator
             using (Font font = new Font(FontFamily.GenericSansSerif, 8f, FontStyle.Bold))
             foreach (PictureBox pbx in SkillBoxes())
             {
+                if (!pbxToUpdate.Contains(pbx.Name)) continue;
                 Bitmap level = new Bitmap(pbx.Width, pbx.Height);
                 using (Graphics g = Graphics.FromImage(level))
                 {
