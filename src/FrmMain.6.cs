@@ -184,11 +184,19 @@ namespace SkillCalculator
         }
 
         /// <summary>
-        /// Sets the current job's skills, all its pages and the unique ones, back to 0.
+        /// Sets the current job's skills, all its pages and the unique ones, back to 0, and those
+        /// of the jobs below it: a base job's advanced jobs' extra pages, or for Visitor every job.
         /// </summary>
         private void resetSkillsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            foreach (PictureBox pbx in JobSkillBoxes()) SetSkillLevel(pbx, 0);
+            int job = cbxJob.SelectedIndex;
+            List<PictureBox> boxes = job == 0 ? new List<PictureBox>(SkillBoxes()) : JobSkillBoxes();
+            if (job % 3 == 1)
+            {
+                foreach (Control pbx in JobPanels(job + 1)[3].Controls) if (pbx is PictureBox) boxes.Add((PictureBox)pbx);
+                foreach (Control pbx in JobPanels(job + 2)[3].Controls) if (pbx is PictureBox) boxes.Add((PictureBox)pbx);
+            }
+            foreach (PictureBox pbx in boxes) SetSkillLevel(pbx, 0);
             RefreshSkills();
         }
 
@@ -241,12 +249,12 @@ namespace SkillCalculator
         }
 
         /// <summary>
-        /// The skill pages of the chosen job in page order (Common, 2, 3, extra), the panels that
-        /// the page handlers show for it.
+        /// The skill pages of a job (its index in cbxJob) in page order (Common, 2, 3, extra), the
+        /// panels that the page handlers show for it.
         /// </summary>
-        private Panel[] JobPanels()
+        private Panel[] JobPanels(int job)
         {
-            switch (cbxJob.SelectedIndex)
+            switch (job)
             {
                 case 1: return new[] { pnlSoldier1, pnlSoldier2, pnlSoldier3 };
                 case 2: return new[] { pnlSoldier1, pnlSoldier2, pnlSoldier3, pnlKnight1 };
@@ -271,7 +279,7 @@ namespace SkillCalculator
         private List<PictureBox> JobSkillBoxes()
         {
             List<PictureBox> boxes = new List<PictureBox>();
-            List<Panel> panels = new List<Panel>(JobPanels());
+            List<Panel> panels = new List<Panel>(JobPanels(cbxJob.SelectedIndex));
             panels.Add(pnlUniqueSkills);
             foreach (Panel panel in panels)
             {
@@ -313,7 +321,7 @@ namespace SkillCalculator
             }
             btnJobpage5_Click(this, EventArgs.Empty);
             pnlUniqueSkills.Location = new Point(150, 30 + 2 * (page.Height + 4));
-            Panel[] pages = JobPanels();
+            Panel[] pages = JobPanels(cbxJob.SelectedIndex);
             for (int i = 0; i < pages.Length; i++)
             {
                 pages[i].Location = new Point(150 + (i % 2) * (page.Width + 4), 30 + (i / 2) * (page.Height + 4));

@@ -154,15 +154,25 @@ namespace SkillCalculator.Tests
         }
 
         [Fact]
-        public void ResetSetsTheJobsSkillsOnAllItsPagesBackToZero()
+        public void ResetSetsTheJobsSkillsOnAllItsPagesAndItsSubjobsBackToZero()
         {
+            Job(2);
+            UI.ClickSkill(main, Skill("pbxKnight171"), MouseButtons.Left);
+            Job(3);
+            Menu("resetSkillsToolStripMenuItem");
+            Assert.Equal(1, Level("pbxKnight171"));
             Job(1);
             UI.ClickSkill(main, Skill("pbxUniqueSacrifice"), MouseButtons.Left);
             Assert.Equal(2, Level("pbxSoldier141"));
             Menu("resetSkillsToolStripMenuItem");
             Assert.Equal(0, Level("pbxUniqueSacrifice"));
             Assert.Equal(0, Level("pbxSoldier141"));
+            Assert.Equal(0, Level("pbxKnight171"));
             Assert.Equal("Spend SP: 0", Get<Label>("lblSpendSP").Text);
+            UI.ClickSkill(main, Skill("pbxMage172"), MouseButtons.Left);
+            Job(0);
+            Menu("resetSkillsToolStripMenuItem");
+            Assert.Equal(0, Level("pbxMage172"));
         }
 
         [Fact]
