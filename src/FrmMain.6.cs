@@ -193,8 +193,10 @@ namespace SkillCalculator
             List<PictureBox> boxes = job == 0 ? new List<PictureBox>(SkillBoxes()) : JobSkillBoxes();
             if (job % 3 == 1)
             {
-                foreach (Control pbx in JobPanels(job + 1)[3].Controls) if (pbx is PictureBox) boxes.Add((PictureBox)pbx);
-                foreach (Control pbx in JobPanels(job + 2)[3].Controls) if (pbx is PictureBox) boxes.Add((PictureBox)pbx);
+                foreach (Panel extra in new[] { JobPanels(job + 1)[3], JobPanels(job + 2)[3] })
+                {
+                    foreach (Control pbx in extra.Controls) if (pbx is PictureBox) boxes.Add((PictureBox)pbx);
+                }
             }
             foreach (PictureBox pbx in boxes) SetSkillLevel(pbx, 0);
             RefreshSkills();

@@ -312,10 +312,6 @@ namespace SkillCalculator
             skill.Tag = level;
             RecordUpdate(skill);
             List<KeyValuePair<PictureBox, int>> list;
-            if (dependents.TryGetValue(skill.Name, out list))
-            {
-                foreach (KeyValuePair<PictureBox, int> dependent in list) RecordUpdate(dependent.Key);
-            }
             if (level >= cINT_COLORIZED_SKILL_ICON && prerequisites.TryGetValue(skill.Name, out list))
             {
                 foreach (KeyValuePair<PictureBox, int> prerequisite in list)
@@ -327,6 +323,7 @@ namespace SkillCalculator
             {
                 foreach (KeyValuePair<PictureBox, int> dependent in list)
                 {
+                    RecordUpdate(dependent.Key);
                     if ((int)dependent.Key.Tag > 0 && (int)skill.Tag < dependent.Value) SetSkillLevel(dependent.Key, 0);
                 }
             }
