@@ -678,10 +678,8 @@ namespace SkillCalculator
 										// This icon is chained after Muse342; Soul Recall depends
 										// on it.
 										case "pbxMuse344": if ((int)pbxMuse344.Tag >= cINT_COLORIZED_SKILL_ICON) { changeSkillToColor(pbxMuse344); } else if ((int)pbxMuse342.Tag >= cINT_COLORIZED_SKILL_ICON) { changeSkillToGamma(pbxMuse344); } else { changeSkillToBlackWhite(pbxMuse344); } break;
-										// Muse351 and Muse342 each appear in the other's unlock
-										// condition. If neither has points, both stay
-										// black-and-white through this routine.
-										case "pbxMuse351": if ((int)pbxMuse351.Tag >= cINT_COLORIZED_SKILL_ICON) { changeSkillToColor(pbxMuse351); } else if ((int)pbxMuse342.Tag >= cINT_COLORIZED_SKILL_ICON) { changeSkillToGamma(pbxMuse351); } else { changeSkillToBlackWhite(pbxMuse351); } break;
+										// This is an unconditional root.
+										case "pbxMuse351": if ((int)pbxMuse351.Tag >= cINT_COLORIZED_SKILL_ICON) { changeSkillToColor(pbxMuse351); } else { changeSkillToGamma(pbxMuse351); } break;
 										// This icon dims once Muse342 is coloured.
 										case "pbxMuse352": if ((int)pbxMuse352.Tag >= cINT_COLORIZED_SKILL_ICON) { changeSkillToColor(pbxMuse352); } else if ((int)pbxMuse342.Tag >= cINT_COLORIZED_SKILL_ICON) { changeSkillToGamma(pbxMuse352); } else { changeSkillToBlackWhite(pbxMuse352); } break;
 										// This icon needs Muse351 at 10 and Muse352 at 5.

@@ -232,7 +232,6 @@ namespace SkillCalculator
             Requires(pbxMuse334, pbxMuse332, cINT_COLORIZED_SKILL_ICON);
             Requires(pbxMuse342, pbxMuse351, cINT_COLORIZED_SKILL_ICON, pbxMuse113, 5);
             Requires(pbxMuse344, pbxMuse342, cINT_COLORIZED_SKILL_ICON);
-            Requires(pbxMuse351, pbxMuse342, cINT_COLORIZED_SKILL_ICON);
             Requires(pbxMuse352, pbxMuse342, cINT_COLORIZED_SKILL_ICON);
             Requires(pbxMuse353, pbxMuse351, 10, pbxMuse352, 5);
             Requires(pbxRaider111, pbxRaider121, 9);

@@ -220,6 +220,8 @@ namespace SkillCalculator.Tests
         public void LevelGatedSkillIsBlackAndWhiteBelowItsLevelAndDimmedFromIt()
         {
             Job(4);
+            Color root = Icon("pbxMuse351");
+            Assert.False(root.R == root.G && root.G == root.B);
             Get<NumericUpDown>("nudYourLvl").Value = 99;
             Color below = Icon("pbxMuse115");
             Assert.True(below.R == below.G && below.G == below.B);
