@@ -132,11 +132,10 @@ namespace SkillCalculator {
     /// Draw the outline of the mainPanel
     /// </summary>
     private void mainscr_Panel2_Paint(object sender, PaintEventArgs e) {
-      Pen p = new Pen(Properties.Settings.Default.colorWindowsTitleBar, 3);
       // A 3-pixel pen is centered on the rectangle edge. Starting at (1,1) with width-3 and
       // height-3 keeps the whole border inside the panel.
-      e.Graphics.DrawRectangle(p, new Rectangle(1, 1, mainscr.Panel2.Width - 3, mainscr.Panel2.Height - 3));
-
+      using (Pen p = new Pen(Properties.Settings.Default.colorWindowsTitleBar, 3))
+        e.Graphics.DrawRectangle(p, new Rectangle(1, 1, mainscr.Panel2.Width - 3, mainscr.Panel2.Height - 3));
     }
     /// <summary>
     /// Drag start

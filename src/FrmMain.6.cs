@@ -204,9 +204,8 @@ namespace SkillCalculator
 
         private void mainscr_Panel2_Paint(object sender, PaintEventArgs e)
         {
-            Pen p = new Pen(Settings.Default.colorWindowsTitleBar, 3f);
-
-            e.Graphics.DrawRectangle(p, new Rectangle(1, 1, mainscr.Panel2.Width - 3, mainscr.Panel2.Height - 3));
+            using (Pen p = new Pen(Settings.Default.colorWindowsTitleBar, 3f))
+                e.Graphics.DrawRectangle(p, new Rectangle(1, 1, mainscr.Panel2.Width - 3, mainscr.Panel2.Height - 3));
         }
 
         /// <summary>
@@ -214,10 +213,11 @@ namespace SkillCalculator
         /// </summary>
         private void mspMain_Paint(object sender, PaintEventArgs e)
         {
-            Pen p = new Pen(Settings.Default.colorWindowsTitleBar, 3f);
-
-            e.Graphics.DrawLine(p, 1, 0, 1, mspMain.Height);
-            e.Graphics.DrawLine(p, mspMain.Width - 2, 0, mspMain.Width - 2, mspMain.Height);
+            using (Pen p = new Pen(Settings.Default.colorWindowsTitleBar, 3f))
+            {
+                e.Graphics.DrawLine(p, 1, 0, 1, mspMain.Height);
+                e.Graphics.DrawLine(p, mspMain.Width - 2, 0, mspMain.Width - 2, mspMain.Height);
+            }
         }
         #endregion
 

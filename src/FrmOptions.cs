@@ -53,6 +53,7 @@ namespace SkillCalculator
             // Update the picture box color if the user clicks OK 
             if (myColorDialog.ShowDialog(myPictureBox) == DialogResult.OK)
                 myPictureBox.BackColor = myColorDialog.Color;
+            myColorDialog.Dispose();
         }
 
         /// <summary>
@@ -159,8 +160,8 @@ namespace SkillCalculator
             // A pen 3 pixels wide is centred on the rectangle, so starting at (1, 1) and shrinking
             // by 3 keeps the whole stroke inside the panel. On a panel 639 pixels wide the
             // rectangle is 636 wide, and its stroke runs from 0 to 638.
-            Pen border = new Pen(Properties.Settings.Default.colorWindowsTitleBar, 3);
-            e.Graphics.DrawRectangle(border, new Rectangle(1, 1, this.mainscr.Panel2.Width - 3, this.mainscr.Panel2.Height - 3));
+            using (Pen border = new Pen(Properties.Settings.Default.colorWindowsTitleBar, 3))
+                e.Graphics.DrawRectangle(border, new Rectangle(1, 1, this.mainscr.Panel2.Width - 3, this.mainscr.Panel2.Height - 3));
         }
 
         private void moveMain_MouseDown(object sender, MouseEventArgs e)

@@ -62,9 +62,8 @@ namespace SkillCalculator
         #region Events
         private void FrmPopup_Paint(object sender, PaintEventArgs e)
         {
-            Pen p = new Pen(Settings.Default.colorWindowsTitleBar, 3f);
-
-            e.Graphics.DrawRectangle(p, new Rectangle(1, 1, ClientSize.Width - 3, ClientSize.Height - 3));
+            using (Pen p = new Pen(Settings.Default.colorWindowsTitleBar, 3f))
+                e.Graphics.DrawRectangle(p, new Rectangle(1, 1, ClientSize.Width - 3, ClientSize.Height - 3));
         }
         #endregion
     }

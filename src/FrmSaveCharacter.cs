@@ -56,9 +56,8 @@ namespace SkillCalculator
 
         private void mainscr_Panel2_Paint(object sender, PaintEventArgs e)
         {
-            Pen p = new Pen(Settings.Default.colorWindowsTitleBar, 3f);
-
-            e.Graphics.DrawRectangle(p, new Rectangle(1, 1, mainscr.Panel2.Width - 3, mainscr.Panel2.Height - 3));
+            using (Pen p = new Pen(Settings.Default.colorWindowsTitleBar, 3f))
+                e.Graphics.DrawRectangle(p, new Rectangle(1, 1, mainscr.Panel2.Width - 3, mainscr.Panel2.Height - 3));
         }
         #endregion
 

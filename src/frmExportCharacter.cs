@@ -69,9 +69,8 @@ public partial class FrmExportCharacter : System.Windows.Forms.Form
             // The 3px pen is centred on the rectangle's edge, so a rectangle at (1,1) sized
             // Width-3 by Height-3 keeps the whole border inside the panel. For the 431-wide panel
             // the right edge sits at x=429 and covers 428–430.
-            Pen p = new Pen(Settings.Default.colorWindowsTitleBar, 3f);
-
-            e.Graphics.DrawRectangle(p, new Rectangle(1, 1, mainscr.Panel2.Width - 3, mainscr.Panel2.Height - 3));
+            using (Pen p = new Pen(Settings.Default.colorWindowsTitleBar, 3f))
+                e.Graphics.DrawRectangle(p, new Rectangle(1, 1, mainscr.Panel2.Width - 3, mainscr.Panel2.Height - 3));
         }
         #endregion
 
